@@ -18,8 +18,8 @@ public class AdmobShowInterstitial : MonoBehaviour
 
     IEnumerator ShowInterstitialWithDelay(float time)
     {
-        // Scaled time: while Time.timeScale is 0 this wait does not end.
-        yield return new WaitForSeconds(time);
+        // Real time, so the wait also ends while the game is paused.
+        yield return new WaitForSecondsRealtime(time);
         AdManager.Instance.ShowInterstitial();
         // Requests the next interstitial for later presses.
         Admob.Instance().loadInterstitial();
