@@ -1,6 +1,6 @@
 #:project ../src/Assembly-CSharp.csproj
 #:property PublishAot=false
-// Does the Unity player's part: loads the scene, then plays one event a line.
+// Does the Unity player's part.
 using System.Reflection;
 using UnityEngine;
 

@@ -18,7 +18,7 @@ public class AdmobShowInterstitial : MonoBehaviour
 
     IEnumerator ShowInterstitialWithDelay(float time)
     {
-        // Real time, so the wait also ends while the game is paused.
+        // Real time: the game may be paused.
         yield return new WaitForSecondsRealtime(time);
         AdManager.Instance.ShowInterstitial();
         // Requests the next interstitial for later presses.

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts call.
+// Stand-in for the Unity engine.
 using System;
 using System.Collections;
 using System.Threading;

@@ -1,4 +1,4 @@
-// Stand-in for the AdMob plug-in: it prints what would show.
+// Stand-in for the AdMob plug-in.
 using System;
 
 namespace admob;
@@ -15,7 +15,7 @@ public enum AdPosition
 
 public class Admob
 {
-    static Admob instance = new Admob();
+    static Admob instance = new();
     string bannerId;
     string interstitialId;
     bool interstitialLoaded;
