@@ -18,7 +18,11 @@ public class AdManager : MonoBehaviour
         // Instance is assigned in Start, so earlier callers see null.
         Instance = this;
         DontDestroyOnLoad(gameObject);
+#if UNITY_IOS
+        Admob.Instance().initAdmob(iosBannerId, iosInterstitialId);
+#else
         Admob.Instance().initAdmob(androidBannerId, androidInterstitialId);
+#endif
         Admob.Instance().loadInterstitial();
     }
 
