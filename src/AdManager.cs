@@ -16,6 +16,10 @@ public class AdManager : MonoBehaviour
     void Start()
     {
         // Instance is assigned in Start, so earlier callers see null.
+        if (Instance != null)
+        {
+            return;
+        }
         Instance = this;
         DontDestroyOnLoad(gameObject);
 #if UNITY_IOS
